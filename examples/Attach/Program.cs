@@ -5,7 +5,7 @@ using Pelvito.Renode.Utilities.Binding;
 
 var core = NativeLibrary.Load(Path.Combine(AppContext.BaseDirectory, "libcore.so"));
 
-// Job 1: native code calls an Int32-returning callback and gets its result.
+// Native code calls an Int32-returning callback and gets its result.
 FuncInt32UInt32UInt64IntPtrString int32Callback = (param0, param1, param2, param3) =>
 {
     Console.WriteLine($"callback got {param0}, {param1}, {param2}, \"{param3}\"");
@@ -17,7 +17,7 @@ var callInt32 = Marshal.GetDelegateForFunctionPointer<FuncInt32UInt32UInt64IntPt
     NativeLibrary.GetExport(core, "CallFuncInt32UInt32UInt64IntPtrString"));
 Console.WriteLine($"native code got {callInt32(7, 0x100000000UL, -1, "sysbus")}");
 
-// Job 2: native code calls a String-returning callback and gets its result.
+// Native code calls a String-returning callback and gets its result.
 FuncStringInt32UInt64StringUInt32 stringCallback = (param0, param1, param2, param3) =>
     $"{param2}: {param0} at 0x{param1:X} width {param3}";
 Marshal.GetDelegateForFunctionPointer<AttachFuncStringInt32UInt64StringUInt32>(

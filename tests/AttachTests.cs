@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Pelvito.Renode.Tests
 {
-    public class AttachJobTests
+    public class AttachTests
     {
         private static T Export<T>(string name)
         {
